@@ -1,7 +1,7 @@
-namespace Fsdoc {
+namespace FStar.Fsdoc {
     using FStar;
     
-    internal static class Generator {
+    internal static partial class Generator {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         internal static readonly System.Collections.Generic.Dictionary<string, FStar.Fsdoc.Generator.mforest> moduleForests;
         
