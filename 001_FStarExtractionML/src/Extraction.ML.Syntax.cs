@@ -180,7 +180,7 @@ public static partial class Syntax {
                                     // The else branch is an option, so it goes through F#'s
                                     // generic comparison, which treats None as smaller than any
                                     // Some.
-                                    return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<mlexpr>>(comp, left.item3, right.item3);
+                                    return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<nw>>(comp, left.item3, right.item3);
                                 }
                         case Tags.MLE_Raise: {
                                     var left = (MLE_Raise)this;
@@ -349,7 +349,7 @@ public static partial class Syntax {
                                     // The optional else branch goes through F#'s generic hash,
                                     // which gives a fixed value for None so missing branches hash
                                     // consistently.
-                                    n = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<mlexpr>>(comp, item.item3) + ((n << 6) + (n >> 2)));
+                                    n = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<nw>>(comp, item.item3) + ((n << 6) + (n >> 2)));
                                     n = -1640531527 + (item.item2.GetHashCode(comp) + ((n << 6) + (n >> 2)));
                                     n = -1640531527 + (item.item1.GetHashCode(comp) + ((n << 6) + (n >> 2)));
                                     return n;
