@@ -137,8 +137,7 @@ namespace Zen.Types {
 
     /// <summary>
     /// Optional keeps its own length in item1 and the optional inner value in item2. An absent
-    /// value is an F# option none, which can be null at runtime, so callers should not dereference
-    /// the result blindly.
+    /// value is the option's None, a real object and never null.
     /// </summary>
     public static BigInteger __proj__Optional__item__l(BigInteger length, data<Unit> projectee) {
       if (projectee.IsOptional) {
