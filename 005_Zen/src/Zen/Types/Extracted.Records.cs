@@ -1,7 +1,5 @@
-using System;
 using System.Collections;
 using System.Numerics;
-using Microsoft.FSharp.Collections;
 using Microsoft.FSharp.Core;
 
 namespace Zen.Types {
