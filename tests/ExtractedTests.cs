@@ -84,6 +84,8 @@ public class ExtractedTests
         Assert.True(Data3(1, 1, 3, 9).CompareTo(Data3(1, 2, 3, 0)) < 0);
         Assert.True(Data3(1, 2, 3, 0).CompareTo(Data3(1, 1, 3, 9)) > 0);
         Assert.True(Data3(0, 9, 9, 9).CompareTo(Data3(1, 0, 0, 0)) < 0);
+        // An earlier field found smaller stays smaller, whatever the fields after it hold.
+        Assert.True(CompareData3Rest((Data.Data3)Data3(1, 1, 3, 9), (Data.Data3)Data3(1, 2, 3, 0), -1, null) < 0);
 
         Assert.True(Data4(1, 5).CompareTo(Data4(1, 6)) < 0);
         Assert.True(Data4(1, 6).CompareTo(Data4(1, 5)) > 0);

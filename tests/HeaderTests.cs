@@ -39,6 +39,7 @@ public class HeaderTests
     {
         Assert.Equal(0, Skeleton().CompareTo(Skeleton()));
         Assert.True(Skeleton(item1: 0, input: 9).CompareTo(Skeleton()) < 0);
+        Assert.True(CompareSkeletonFields(Skeleton(item1: 0, input: 9), Skeleton(), -1, null) < 0);
         Assert.True(Skeleton(item1: 2, input: 0).CompareTo(Skeleton()) > 0);
         Assert.True(Skeleton(input: 0, lockTime: 9).CompareTo(Skeleton()) < 0);
         Assert.True(Skeleton(lockTime: 2, amount: 0).CompareTo((object)Skeleton()) > 0);

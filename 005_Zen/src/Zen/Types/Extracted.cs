@@ -372,11 +372,11 @@ namespace Zen.Types {
     /// Orders two skeletons field by field: inputs, then lock time, then outputs, then the optional
     /// attached data. The first field that differs decides the result, and later fields are never
     /// looked at. item1 is never compared here, so any ordering on it has to come through previous.
-    /// A positive previous result is returned unchanged. Zero or a negative value carries on to the
-    /// field comparisons, so a negative previous is not passed through.
+    /// A nonzero previous result is returned unchanged. Only zero carries on to the field
+    /// comparisons.
     /// </summary>
     internal static int CompareSkeletonFields(transactionSkeleton left, transactionSkeleton right, int previous, Unit unitVar) {
-      if (previous > 0) {
+      if (previous != 0) {
         return previous;
       }
       // The F# generic comparer compares the nested union and record values structurally rather

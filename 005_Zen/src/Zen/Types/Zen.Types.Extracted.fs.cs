@@ -49,15 +49,12 @@ namespace Zen.Types
         }
 
         /// <summary>
-        /// The caller passes in a comparison it has already made as n. Only a positive n is
-        /// returned without looking further; zero or a negative n falls through to compare item3
-        /// onward.
+        /// The caller passes in a comparison it has already made as n. A nonzero n is returned
+        /// without looking further; only zero falls through to compare item3 onward.
         /// </summary>
         internal static int CompareData3Rest<dummyV0>(Extracted.data<dummyV0>.Data3 thisCast, Extracted.data<dummyV0>.Data3 objCast, int n, Unit unitVar)
         {
-            // A negative n is not returned here, so its sign is overwritten by the first nonzero
-            // later comparison, or by item6.
-            if (n > 0)
+            if (n != 0)
             {
                 return n;
             }
